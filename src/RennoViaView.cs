@@ -41,6 +41,7 @@ namespace Lanvilix.LabelStandard
         /// </summary>
         public RennoViaView()
         {
+            InitializeComponent();
             unregisteredElement.Text = Properties.Resources.GarriBexLabelView_Unregistered;
             // An angle of 315 turns the text diagonally across the label.
             unregisteredElement.Angle = 315;
