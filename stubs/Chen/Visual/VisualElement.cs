@@ -1,7 +1,9 @@
 // Replaces the Chen framework's element base, written from its callers.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using Chen.Forms.Drawing;
 using Chen.Forms.Views;
 using Chen.Measurement;
@@ -46,6 +48,56 @@ namespace Chen.Visual
             float perPixel = 25.4f / measureGraphics.DpiX;
             SizeF size = measureGraphics.MeasureString(text, font);
             return new SizeF(size.Width * perPixel, size.Height * perPixel);
+        }
+
+        /// <summary>
+        /// Draws a text wrapped at the words into a box, in millimetres, as far as lines fit. The
+        /// lines are broken here, since Mono's DrawString wraps a layout box in pixels.
+        /// </summary>
+        protected static void DrawWrappedText(Graphics graphics, string text, Font font, Brush brush, RectangleF box)
+        {
+            List<string> lines = new List<string>();
+            foreach (string paragraph in (text ?? "").Split('\n'))
+            {
+                string line = "";
+                foreach (string word in paragraph.Split(' '))
+                {
+                    string longer = line.Length == 0 ? word : line + " " + word;
+                    if (line.Length > 0 && MeasureText(longer, font).Width > box.Width)
+                    {
+                        lines.Add(line);
+                        line = word;
+                    }
+                    else
+                    {
+                        line = longer;
+                    }
+                }
+                lines.Add(line);
+            }
+            float y = box.Y;
+            float lineHeight = MeasureText("X", font).Height;
+            foreach (string line in lines)
+            {
+                if (y + lineHeight > box.Bottom)
+                {
+                    break;
+                }
+                DrawText(graphics, line, font, brush, box.X, y);
+                y += lineHeight;
+            }
+        }
+
+        /// <summary>
+        /// Draws a text at a point in millimetres. The point is reached by a transform, since Mono's
+        /// DrawString takes a point in pixels whatever the page unit.
+        /// </summary>
+        protected static void DrawText(Graphics graphics, string text, Font font, Brush brush, float x, float y)
+        {
+            GraphicsState state = graphics.Save();
+            graphics.TranslateTransform(x, y);
+            graphics.DrawString(text, font, brush, 0, 0);
+            graphics.Restore(state);
         }
     }
 }

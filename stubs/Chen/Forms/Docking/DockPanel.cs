@@ -25,11 +25,11 @@ namespace Chen.Forms.Docking
             caption.TextAlign = ContentAlignment.MiddleLeft;
             caption.BackColor = SystemColors.ActiveCaption;
             caption.ForeColor = SystemColors.ActiveCaptionText;
-            Button close = new Button();
-            close.Text = "x";
+            Label close = new Label();
+            close.Text = "X";
             close.Dock = DockStyle.Right;
             close.Width = 20;
-            close.FlatStyle = FlatStyle.Flat;
+            close.TextAlign = ContentAlignment.MiddleCenter;
             close.BackColor = SystemColors.Control;
             close.ForeColor = SystemColors.ControlText;
             close.Click += delegate { window.Close(); };

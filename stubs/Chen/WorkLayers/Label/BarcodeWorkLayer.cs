@@ -38,11 +38,11 @@ namespace Chen.WorkLayers.Label
             }
             catch (Exception ex)
             {
-                g.DrawString(ex.Message, this.Font, Brushes.Red, r);
+                DrawWrappedText(g, ex.Message, this.Font, Brushes.Red, r);
                 return;
             }
-            float textHeight = text == null ? 0 : MeasureText(text, this.Font).Height;
-            float barHeight = r.Height - textHeight;
+            SizeF textSize = text == null ? SizeF.Empty : MeasureText(text, this.Font);
+            float barHeight = r.Height - textSize.Height;
             float module = r.Width / bars.Length;
             for (int i = 0; i < bars.Length; i++)
             {
@@ -54,11 +54,7 @@ namespace Chen.WorkLayers.Label
             }
             if (text != null)
             {
-                using (StringFormat format = new StringFormat())
-                {
-                    format.Alignment = StringAlignment.Center;
-                    g.DrawString(text, this.Font, Brushes.Black, new RectangleF(r.X, r.Y + barHeight, r.Width, textHeight), format);
-                }
+                DrawText(g, text, this.Font, Brushes.Black, r.X + (r.Width - textSize.Width) / 2, r.Y + barHeight);
             }
         }
     }

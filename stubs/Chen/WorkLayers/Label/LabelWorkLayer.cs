@@ -105,6 +105,8 @@ namespace Chen.WorkLayers.Label
                     return new AutoTextWorkLayer();
                 case "Metafile":
                     return new MetafileWorkLayer();
+                case "InerraticPolygon":
+                    return new PolygonWorkLayer();
             }
             if (ShapeWorkLayer.IsShape(operateCode))
             {

@@ -50,7 +50,7 @@ namespace Chen.WorkLayers.Label
         {
             using (Brush brush = new SolidBrush(this.FontColor))
             {
-                drawGraphics.Graphics.DrawString(this.Text, this.Font, brush, this.Region);
+                DrawWrappedText(drawGraphics.Graphics, this.Text, this.Font, brush, this.Region);
             }
         }
     }
@@ -78,18 +78,21 @@ namespace Chen.WorkLayers.Label
     }
 
     /// <summary>
-    /// An outlined shape in its box; the irregular polygon joins its Points, in millimetres from
-    /// the box's corner.
+    /// An outlined shape in its box.
     /// </summary>
     [Serializable]
     public class ShapeWorkLayer : SizedWorkLayer
     {
-        private static readonly string[] Shapes = { "Rectangle", "Circle", "Ellipse", "IsocelesTriangle", "EquilateralTriangle", "RightAngledTriangle", "InerraticPolygon", "Diamond" };
+        /// <summary>
+        /// Outline width in millimetres.
+        /// </summary>
+        protected const float LineWidth = 0.3f;
+
+        private static readonly string[] Shapes = { "Rectangle", "Circle", "Ellipse", "IsocelesTriangle", "EquilateralTriangle", "RightAngledTriangle", "Diamond" };
 
         public ShapeWorkLayer(string shape)
         {
             this.Shape = shape;
-            this.Points = new LengthPoint[] { new LengthPoint(0, 5), new LengthPoint(12, 0), new LengthPoint(20, 9), new LengthPoint(8, 15) };
         }
 
         public static bool IsShape(string operateCode)
@@ -99,13 +102,11 @@ namespace Chen.WorkLayers.Label
 
         public string Shape { get; private set; }
 
-        public LengthPoint[] Points { get; set; }
-
         public override void Display(DrawGraphics drawGraphics)
         {
             Graphics g = drawGraphics.Graphics;
             RectangleF r = this.Region;
-            using (Pen pen = new Pen(Color.Black, 0.3f))
+            using (Pen pen = new Pen(Color.Black, ShapeWorkLayer.LineWidth))
             {
                 switch (this.Shape)
                 {
@@ -133,12 +134,33 @@ namespace Chen.WorkLayers.Label
                     case "Diamond":
                         g.DrawPolygon(pen, new PointF[] { new PointF(r.X + r.Width / 2, r.Y), new PointF(r.Right, r.Y + r.Height / 2), new PointF(r.X + r.Width / 2, r.Bottom), new PointF(r.X, r.Y + r.Height / 2) });
                         break;
-                    case "InerraticPolygon":
-                        if (this.Points != null && this.Points.Length > 1)
-                        {
-                            g.DrawPolygon(pen, Array.ConvertAll(this.Points, p => new PointF(r.X + (float)p.X, r.Y + (float)p.Y)));
-                        }
-                        break;
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// The irregular polygon: it joins its Points, in millimetres from its box's corner.
+    /// </summary>
+    [Serializable]
+    public class PolygonWorkLayer : ShapeWorkLayer
+    {
+        public PolygonWorkLayer()
+            : base("InerraticPolygon")
+        {
+            this.Points = new LengthPoint[] { new LengthPoint(0, 5), new LengthPoint(12, 0), new LengthPoint(20, 9), new LengthPoint(8, 15) };
+        }
+
+        public LengthPoint[] Points { get; set; }
+
+        public override void Display(DrawGraphics drawGraphics)
+        {
+            RectangleF r = this.Region;
+            if (this.Points != null && this.Points.Length > 1)
+            {
+                using (Pen pen = new Pen(Color.Black, ShapeWorkLayer.LineWidth))
+                {
+                    drawGraphics.Graphics.DrawPolygon(pen, Array.ConvertAll(this.Points, p => new PointF(r.X + (float)p.X, r.Y + (float)p.Y)));
                 }
             }
         }
