@@ -76,7 +76,7 @@ namespace Chen.WorkLayers.Label
         public void SelectElement(VisualElement element)
         {
             this.SelectedElement = element;
-            object[] editing = { element != null ? (object)element : this.currentCanvas };
+            object[] editing = element != null ? new object[] { element } : this.currentCanvas != null ? new object[] { this.currentCanvas } : new object[0];
             // A value changed in the Property window redraws the label.
             foreach (object o in this.watched)
             {
