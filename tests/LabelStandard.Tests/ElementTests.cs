@@ -31,7 +31,7 @@ namespace LabelStandard.Tests
                     RectangleF box = RectangleF.Inflate(element.Region, 0.5f, 0.5f);
                     int inside = TestUi.Count(bitmap, box, c => c.ToArgb() != Color.White.ToArgb());
                     int all = TestUi.Count(bitmap, new RectangleF(0, 0, 100, 60), c => c.ToArgb() != Color.White.ToArgb());
-                    Assert.True(inside > 20, code + " draws nothing");
+                    Assert.True(inside > 10, code + " draws nothing");
                     Assert.True(all - inside < all / 10, code + " draws outside its box");
                     Assert.Equal(0, TestUi.Count(bitmap, box, TestUi.IsRed));
                 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -7,14 +8,16 @@ using Chen.Forms.Views;
 using Chen.WorkLayers.Label;
 using Lanvilix.LabelStandard;
 using Xunit;
+using Xunit.Abstractions;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
+[assembly: TestCollectionOrderer("LabelStandard.Tests.LastCollection", "LabelStandard.Tests")]
 
 namespace LabelStandard.Tests
 {
     public class StartTests
     {
-        private static void Main(params string[] args)
+        internal static void Main(params string[] args)
         {
             typeof(LabelFrame).Assembly.GetType("Lanvilix.LabelStandard.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { args });
         }
@@ -26,22 +29,26 @@ namespace LabelStandard.Tests
             using (LabelApplicationContext context = new LabelApplicationContext())
             {
                 Form frame = context.MainForm;
-                frame.Show();
-                Assert.IsType<LabelWorkLayer>(TestUi.Find<RennoViaView>(frame).CurrentCanvas);
                 ElementsToolForm elements = TestUi.Find<ElementsToolForm>(frame);
                 PropertyForm property = TestUi.Find<PropertyForm>(frame);
+                Assert.IsType<LabelWorkLayer>(TestUi.Find<RennoViaView>(frame).CurrentCanvas);
                 Assert.Equal(DockStyle.Left, elements.Dock);
                 Assert.Equal(DockStyle.Right, property.Dock);
                 Assert.IsType<ViewsManager>(elements.DockPanel);
-                Assert.True(elements.Visible && property.Visible);
-
-                // Closing a tool window hides it; the View menu shows it again.
-                elements.Close();
-                Assert.False(elements.Visible);
-                ToolStripMenuItem view = (ToolStripMenuItem)frame.MainMenuStrip.Items[1];
-                view.DropDownItems[0].PerformClick();
-                Assert.True(elements.Visible);
-                frame.Close();
+                bool shown = false, hidden = false, shownAgain = false;
+                TestUi.RunModal(() => Application.Run(context), () =>
+                {
+                    shown = elements.Visible && property.Visible;
+                    // Closing a tool window hides it; the View menu shows it again.
+                    elements.Close();
+                    hidden = !elements.Visible;
+                    ((ToolStripMenuItem)frame.MainMenuStrip.Items[1]).DropDownItems[0].PerformClick();
+                    shownAgain = elements.Visible;
+                    frame.Close();
+                });
+                Assert.True(shown);
+                Assert.True(hidden);
+                Assert.True(shownAgain);
             }
         }
 
@@ -58,8 +65,9 @@ namespace LabelStandard.Tests
             LabelWorkLayer opened = null;
             TestUi.RunModal(() => Main(file), () =>
             {
-                opened = (LabelWorkLayer)TestUi.Find<RennoViaView>(Application.OpenForms.OfType<LabelFrame>().Single()).CurrentCanvas;
-                Application.Exit();
+                LabelFrame frame = Application.OpenForms.OfType<LabelFrame>().Single();
+                opened = (LabelWorkLayer)TestUi.Find<RennoViaView>(frame).CurrentCanvas;
+                frame.Close();
             });
             Assert.Equal(70, opened.Width);
             Assert.IsType<TextLineWorkLayer>(opened.Elements.Single());
@@ -82,7 +90,15 @@ namespace LabelStandard.Tests
                 Assert.Equal(250, elements.Width);
             }
         }
+    }
 
+    /// <summary>
+    /// Main's Application.Exit ends every later message loop of the process under Mono, so this
+    /// collection runs last.
+    /// </summary>
+    [Collection(LastCollection.Name)]
+    public class ExitTests
+    {
         [Fact]
         public void MainDeletesAUserSettingsFileThatCannotBeRead()
         {
@@ -93,8 +109,19 @@ namespace LabelStandard.Tests
                 .GetFiles("user.config", SearchOption.AllDirectories).OrderBy(f => f.LastWriteTimeUtc).Last().FullName;
             File.WriteAllText(file, "<configuration><userSettings><broken");
             Lanvilix.LabelStandard.Properties.Settings.Default.Reload();
-            TestUi.RunModal(() => Main(), () => Application.Exit());
+            // Should the program start all the same, closing its frame ends it.
+            TestUi.RunModal(() => StartTests.Main(), () => Application.OpenForms.OfType<LabelFrame>().ToList().ForEach(f => f.Close()));
             Assert.False(File.Exists(file));
+        }
+    }
+
+    public class LastCollection : ITestCollectionOrderer
+    {
+        public const string Name = "Runs last";
+
+        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> testCollections)
+        {
+            return testCollections.OrderBy(c => c.DisplayName == Name);
         }
     }
 }

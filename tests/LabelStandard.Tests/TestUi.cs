@@ -13,6 +13,8 @@ namespace LabelStandard.Tests
     /// </summary>
     static class TestUi
     {
+        internal const float PerMillimetre = 96 / 25.4f;
+
         internal static T Find<T>(Control parent) where T : Control
         {
             foreach (Control child in parent.Controls)
@@ -32,41 +34,48 @@ namespace LabelStandard.Tests
         }
 
         /// <summary>
-        /// Makes a modal call while a timer takes the steps inside its loop, one a tick; every
-        /// message box that opens is closed first. Returns how many message boxes opened.
+        /// Makes a modal call while a timer takes the steps inside its loop, one a tick, and
+        /// another closes every message box that opens; a step may open one itself, since Mono
+        /// does not tick a timer again while its tick runs. Returns how many message boxes opened.
         /// </summary>
         internal static int RunModal(Action modalCall, params Action[] steps)
         {
             int boxes = 0, next = 0;
-            using (Timer timer = new Timer())
+            using (Timer closer = new Timer())
+            using (Timer stepper = new Timer())
             {
-                timer.Interval = 100;
-                timer.Tick += delegate
+                closer.Interval = 50;
+                closer.Tick += delegate
                 {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                    if (box != null)
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                     {
                         boxes++;
                         box.Close();
                     }
-                    else if (next < steps.Length)
+                };
+                stepper.Interval = 200;
+                stepper.Tick += delegate
+                {
+                    if (next < steps.Length)
                     {
                         steps[next++]();
                     }
                 };
-                timer.Start();
+                closer.Start();
+                stepper.Start();
                 modalCall();
             }
             return boxes;
         }
 
         /// <summary>
-        /// Draws a label for a target on a white bitmap, 10 pixels a millimetre.
+        /// Draws a label for a target on a white bitmap of the screen's 96 pixels an inch: Mono
+        /// sizes fonts for that whatever the resolution.
         /// </summary>
         internal static Bitmap Render(LabelWorkLayer label, DrawTarget target)
         {
-            Bitmap bitmap = new Bitmap((int)(label.Width * 10), (int)(label.Height * 10));
-            bitmap.SetResolution(254, 254);
+            Bitmap bitmap = new Bitmap((int)(label.Width * PerMillimetre), (int)(label.Height * PerMillimetre));
+            bitmap.SetResolution(96, 96);
             using (Graphics g = Graphics.FromImage(bitmap))
             {
                 g.Clear(Color.White);
@@ -82,9 +91,9 @@ namespace LabelStandard.Tests
         internal static int Count(Bitmap bitmap, RectangleF box, Func<Color, bool> test)
         {
             int count = 0;
-            for (int x = Math.Max(0, (int)(box.Left * 10)); x < Math.Min(bitmap.Width, (int)(box.Right * 10)); x++)
+            for (int x = Math.Max(0, (int)(box.Left * PerMillimetre)); x < Math.Min(bitmap.Width, (int)(box.Right * PerMillimetre)); x++)
             {
-                for (int y = Math.Max(0, (int)(box.Top * 10)); y < Math.Min(bitmap.Height, (int)(box.Bottom * 10)); y++)
+                for (int y = Math.Max(0, (int)(box.Top * PerMillimetre)); y < Math.Min(bitmap.Height, (int)(box.Bottom * PerMillimetre)); y++)
                 {
                     if (test(bitmap.GetPixel(x, y)))
                     {
