@@ -110,6 +110,16 @@ namespace Chen.WorkLayers.Label
             this.Invalidate();
         }
 
+        /// <summary>
+        /// A value changed inside an array, such as a polygon's point, tells no property of the
+        /// element: the label is redrawn when the pointer comes back to it.
+        /// </summary>
+        protected override void OnMouseEnter(EventArgs e)
+        {
+            base.OnMouseEnter(e);
+            this.Invalidate();
+        }
+
         protected override void OnParentChanged(EventArgs e)
         {
             base.OnParentChanged(e);
@@ -143,7 +153,7 @@ namespace Chen.WorkLayers.Label
         /// <summary>
         /// A point of the view, in pixels, as millimetres from the label's corner.
         /// </summary>
-        public PointF ToLabelPoint(Point point)
+        private PointF ToLabelPoint(Point point)
         {
             using (Graphics g = this.CreateGraphics())
             {
