@@ -31,7 +31,9 @@ namespace LabelStandard.Tests
                 Form frame = context.MainForm;
                 ElementsToolForm elements = TestUi.Find<ElementsToolForm>(frame);
                 PropertyForm property = TestUi.Find<PropertyForm>(frame);
-                Assert.IsType<LabelWorkLayer>(TestUi.Find<RennoViaView>(frame).CurrentCanvas);
+                RennoViaView view = TestUi.Find<RennoViaView>(frame);
+                Assert.IsType<LabelWorkLayer>(view.CurrentCanvas);
+                Assert.True(view.AllowDrop);
                 Assert.Equal(DockStyle.Left, elements.Dock);
                 Assert.Equal(DockStyle.Right, property.Dock);
                 Assert.IsType<ViewsManager>(elements.DockPanel);
