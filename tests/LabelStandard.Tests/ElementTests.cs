@@ -9,7 +9,7 @@ namespace LabelStandard.Tests
 {
     public class ElementTests
     {
-        private static readonly string[] Codes =
+        internal static readonly string[] Codes =
         {
             "TextLine", "Text", "TextLinks", "Metafile", "AutoText", "Rectangle", "Circle", "Ellipse", "IsocelesTriangle", "EquilateralTriangle", "RightAngledTriangle", "InerraticPolygon", "Diamond",
             "UPCA", "UPCE", "UPCSupplemental2Digit", "UPCSupplemental5Digit", "EAN13", "JAN13", "EAN8", "ITF14", "Code39", "MSIMod10", "Codabar", "PostNet",

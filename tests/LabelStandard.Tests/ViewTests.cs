@@ -14,27 +14,25 @@ namespace LabelStandard.Tests
 {
     public class ViewTests
     {
-        private static readonly string[] CommonCodes = { "TextLine", "Text", "TextLinks", "Metafile", "AutoText", "Rectangle", "Circle", "Ellipse", "IsocelesTriangle", "EquilateralTriangle", "RightAngledTriangle", "InerraticPolygon", "Diamond" };
-
         [Fact]
-        public void EachCommonCodeDroppedAddsItsElementWhereItIsDropped()
+        public void EachToolboxCodeDroppedAddsItsElementWhereItIsDropped()
         {
             using (ShownView view = new ShownView())
             {
-                foreach (string code in CommonCodes)
+                foreach (string code in ElementTests.Codes)
                 {
                     view.Drop(code, new PointF(20, 10));
                     VisualElement element = view.Label.Elements.Last();
                     Assert.Equal(20, element.Location.X, 0);
                     Assert.Equal(10, element.Location.Y, 0);
                     Assert.Same(element, view.SelectedElement);
-                    Assert.Equal(code, element is ShapeWorkLayer ? ((ShapeWorkLayer)element).Shape : code);
+                    Assert.Equal(code, element is ShapeWorkLayer ? ((ShapeWorkLayer)element).Shape : element is BarcodeWorkLayer ? ((BarcodeWorkLayer)element).Symbology : code);
                 }
-                Assert.Equal(CommonCodes.Length, view.Label.Elements.Count);
+                Assert.Equal(ElementTests.Codes.Length, view.Label.Elements.Count);
 
                 // A drop of anything else adds nothing.
                 view.Drop("Default", new PointF(20, 10));
-                Assert.Equal(CommonCodes.Length, view.Label.Elements.Count);
+                Assert.Equal(ElementTests.Codes.Length, view.Label.Elements.Count);
             }
         }
 
