@@ -73,7 +73,7 @@ namespace Chen.WorkLayers.Label
         /// Selects an element, or none, and hands the selection, or the label when none, to the
         /// frame's views manager.
         /// </summary>
-        public void SelectElement(VisualElement element)
+        private void SelectElement(VisualElement element)
         {
             this.SelectedElement = element;
             object[] editing = element != null ? new object[] { element } : this.currentCanvas != null ? new object[] { this.currentCanvas } : new object[0];
