@@ -1,6 +1,7 @@
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
+using System.Reflection;
 using Chen.Forms.Drawing;
 using Chen.WorkLayers.Label;
 using Xunit;
@@ -9,23 +10,6 @@ namespace LabelStandard.Tests
 {
     public class DocumentTests
     {
-        /// <summary>
-        /// Stands in for a printer: each page is drawn on a bitmap.
-        /// </summary>
-        private class BitmapPrintController : PrintController
-        {
-            public Bitmap Page { get; private set; }
-
-            public override Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
-            {
-                this.Page = new Bitmap(400, 240);
-                this.Page.SetResolution(96, 96);
-                Graphics g = Graphics.FromImage(this.Page);
-                g.Clear(Color.White);
-                return g;
-            }
-        }
-
         [Fact]
         public void ASavedLabelOpensWithItsElementsAndData()
         {
@@ -70,14 +54,23 @@ namespace LabelStandard.Tests
             {
                 view.Drop("Rectangle", new PointF(10, 10));
                 PrintDocument document = view.CreatePrintDocument(DrawTarget.Print);
+                // Without an installed printer PageSettings.PaperSize throws, and so does Print(): the
+                // size is read from its field and the page is drawn by the document's OnPrintPage.
+                BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+                PaperSize paper = (PaperSize)typeof(PageSettings).GetField("paperSize", hidden).GetValue(document.DefaultPageSettings);
                 // Hundredths of an inch: 100 by 60 millimetres.
-                Assert.Equal(394, document.DefaultPageSettings.PaperSize.Width);
-                Assert.Equal(236, document.DefaultPageSettings.PaperSize.Height);
-                BitmapPrintController printer = new BitmapPrintController();
-                document.PrintController = printer;
-                document.Print();
-                Assert.True(TestUi.Count(printer.Page, new RectangleF(0, 0, 100, 60), TestUi.IsRed) > 200);
-                Assert.True(TestUi.Count(printer.Page, new RectangleF(9, 9, 22, 17), TestUi.IsDark) > 20);
+                Assert.Equal(394, paper.Width);
+                Assert.Equal(236, paper.Height);
+                using (Bitmap page = new Bitmap(400, 240))
+                using (Graphics graphics = Graphics.FromImage(page))
+                {
+                    page.SetResolution(96, 96);
+                    graphics.Clear(Color.White);
+                    Rectangle bounds = new Rectangle(0, 0, paper.Width, paper.Height);
+                    typeof(PrintDocument).GetMethod("OnPrintPage", hidden).Invoke(document, new object[] { new PrintPageEventArgs(graphics, bounds, bounds, document.DefaultPageSettings) });
+                    Assert.True(TestUi.Count(page, new RectangleF(0, 0, 100, 60), TestUi.IsRed) > 200);
+                    Assert.True(TestUi.Count(page, new RectangleF(9, 9, 22, 17), TestUi.IsDark) > 20);
+                }
             }
         }
     }
