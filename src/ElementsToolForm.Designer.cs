@@ -260,7 +260,7 @@ namespace Lanvilix.LabelStandard
             this.buttonCommonElement.BackColor = System.Drawing.SystemColors.InactiveCaptionText;
             resources.ApplyResources(this.buttonCommonElement, "buttonCommonElement");
             this.buttonCommonElement.Name = "buttonCommonElement";
-            this.buttonCommonElement.UseVisualStyleBackColor = true;
+            this.buttonCommonElement.UseVisualStyleBackColor = false;
             this.buttonCommonElement.Click += new System.EventHandler(this.buttonCommonElement_Click);
             // 
             // toolStrip1DBarcode

@@ -29,7 +29,7 @@ namespace Lanvilix.LabelStandard
             this.toolBoxStripButtonDiamond.DragCursor = new System.Windows.Forms.Cursor(new System.IO.MemoryStream(Properties.Resources.MoveDiamond));
             this.toolBoxStripButtonTextLinks.DragCursor = new System.Windows.Forms.Cursor(new System.IO.MemoryStream(Properties.Resources.MoveTextLinks));
             this.toolBoxStripButtonAutoText.DragCursor = new System.Windows.Forms.Cursor(new System.IO.MemoryStream(Properties.Resources.MoveAutoText));
-            this.toolBoxStripButtonMetafile.DragCursor = new System.Windows.Forms.Cursor(new System.IO.MemoryStream(Properties.Resources.MovePicture));
+            this.toolBoxStripButtonMetafile.DragCursor = pictureCursor;
         }
 
         #region 拖动
