@@ -39,7 +39,7 @@ namespace Lanvilix.LabelStandard
             // The form has AllowDrop set, and a Move effect here lets a dragged tool show a move
             // cursor over the panel instead of a no-drop cursor.
             drgevent.Effect = DragDropEffects.Move;
-            base.OnDragEnter(drgevent); ;
+            base.OnDragEnter(drgevent);
         }
 
         #endregion
