@@ -166,8 +166,7 @@ namespace Lanvilix.LabelStandard
         /// <param name="e"></param>
         public override OperateInfo CheckOperateState(OperateInfo e)
         {
-            string command = e.Command;
-            switch (command)
+            switch (e.Command)
             {
                 case "GetDataSourceContainer":
                     // With no current canvas, the parameter is returned unchanged.
@@ -214,10 +213,9 @@ namespace Lanvilix.LabelStandard
         {
             try
             {
-                System.IO.FileInfo fileInfo = new System.IO.FileInfo(file_name);
                 // The extension is lower-cased so ".PNG" is caught as well. A name with no
                 // extension passes through to the base save.
-                string extension = fileInfo.Extension.ToLower();
+                string extension = new System.IO.FileInfo(file_name).Extension.ToLower();
                 switch (extension)
                 {
                     case ".bmp":
