@@ -49,7 +49,6 @@ namespace Lanvilix.LabelStandard
             {
                 if (this.Register != null)
                 {
-                    string edition;
                     if (!string.IsNullOrEmpty(this.Register.AgentRegURL))
                     {
                         try
@@ -57,8 +56,7 @@ namespace Lanvilix.LabelStandard
                             // The response only serves as a reachability probe. Any failure falls
                             // through to the fixed purchase pages below, keyed by edition.
                             WebRequest.Create(this.Register.AgentRegURL).GetResponse();
-                            edition = this.Register.Edition;
-                            switch (edition)
+                            switch (this.Register.Edition)
                             {
                                 case "Simple":
                                     // The query carries the machine code as regno and the edition
@@ -84,8 +82,7 @@ namespace Lanvilix.LabelStandard
                         {
                             // The Simple edition has no fallback page, and an empty AgentRegURL
                             // skips both branches, so in those cases the click opens nothing.
-                            edition = this.Register.Edition;
-                            switch (edition)
+                            switch (this.Register.Edition)
                             {
                                 case "Standard":
                                     Process.Start("http://www.sharebank.com.cn/soft/softbuy.php?soid=40115&type=show&oraddcode=" + this.textBoxMachineCode.Text);
