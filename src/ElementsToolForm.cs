@@ -24,12 +24,10 @@ namespace Lanvilix.LabelStandard
             this.toolBoxStripButtonRightAngledTriangle.DragCursor = new System.Windows.Forms.Cursor(new System.IO.MemoryStream(Properties.Resources.MoveRightAngledTriangle));
             this.toolBoxStripButtonIsocelesTriangle.DragCursor = new System.Windows.Forms.Cursor(new System.IO.MemoryStream(Properties.Resources.MoveIsocelesTriangle));
             this.toolBoxStripButtonInerraticPolygon.DragCursor = new System.Windows.Forms.Cursor(new System.IO.MemoryStream(Properties.Resources.MoveInerraticPolygon));
-            System.Windows.Forms.Cursor pictureCursor = new System.Windows.Forms.Cursor(new System.IO.MemoryStream(Properties.Resources.MovePicture));
-            this.toolBoxStripButtonMetafile.DragCursor = pictureCursor;
+            this.toolBoxStripButtonMetafile.DragCursor = new System.Windows.Forms.Cursor(new System.IO.MemoryStream(Properties.Resources.MovePicture));
             this.toolBoxStripButtonDiamond.DragCursor = new System.Windows.Forms.Cursor(new System.IO.MemoryStream(Properties.Resources.MoveDiamond));
             this.toolBoxStripButtonTextLinks.DragCursor = new System.Windows.Forms.Cursor(new System.IO.MemoryStream(Properties.Resources.MoveTextLinks));
             this.toolBoxStripButtonAutoText.DragCursor = new System.Windows.Forms.Cursor(new System.IO.MemoryStream(Properties.Resources.MoveAutoText));
-            this.toolBoxStripButtonMetafile.DragCursor = pictureCursor;
         }
 
         #region 拖动
